@@ -60,6 +60,18 @@ namespace ReNameFiles.Tests
         }
 
         [Fact]
+        public void ExistingNewNameShowsMessageKeepsBothAndRenamesTheRest()
+        {
+            string folder = FolderWith("a.md", "a.txt", "b.txt");
+
+            string[] shown = ClickSelectFolder(folder, "txt", "md");
+
+            Assert.Contains("MessageBoxForm", shown);
+            Assert.Equal(new[] { "a.md", "a.txt", "b.md" }, Names(folder));
+            Assert.Equal("a.md", File.ReadAllText(Path.Combine(folder, "a.md")));
+        }
+
+        [Fact]
         public void SameExtensionShowsMessageAndRenamesNothing()
         {
             string folder = FolderWith("a.txt");

@@ -31,7 +31,14 @@ namespace ReNameFiles
                         /* FileInfo的MoveTo 的Fold是文件的路径，包括文件名
                          * GetFileNameWithoutExtension 的FileName是文件的名称，包括拓展名(.)
                         */
-                        NextFile.MoveTo(FolderName + "\\" + Path.GetFileNameWithoutExtension(FolderName + "\\" + NextFile.Name) + "." + NewExtension.Text);
+                        try
+                        {
+                            NextFile.MoveTo(FolderName + "\\" + Path.GetFileNameWithoutExtension(FolderName + "\\" + NextFile.Name) + "." + NewExtension.Text);
+                        }
+                        catch (IOException ex)  //新文件名已存在时提示，并继续处理其余文件
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                     }
                 }          
             }

@@ -39,9 +39,16 @@ namespace ReNameFiles
                 foreach (FileInfo tFile in fileInfos)
                 {
                     if (tFile.Extension == "." + OldExtension.Text)
-                        tFile.MoveTo(strSelectedPath + "\\" +
-                            Path.GetFileNameWithoutExtension(strSelectedPath + "\\" + tFile.Name) +
-                        "." + NewExtension.Text);
+                        try
+                        {
+                            tFile.MoveTo(strSelectedPath + "\\" +
+                                Path.GetFileNameWithoutExtension(strSelectedPath + "\\" + tFile.Name) +
+                            "." + NewExtension.Text);
+                        }
+                        catch (IOException ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                 }
             }
         }
