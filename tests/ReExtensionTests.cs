@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,7 +21,7 @@ namespace ReNameFiles.Tests
                 .GetField("folderBrowserDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             dialog.SelectedPath = folder;
 
-            var shown = new System.Collections.Generic.List<string>();
+            var shown = new List<string>();
             var timer = new Timer { Interval = 500 };
             timer.Tick += (s, e) =>
             {
